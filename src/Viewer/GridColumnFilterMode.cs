@@ -1,0 +1,10 @@
+namespace DevExpress.DashboardCommon.Viewer {
+
+    /// <summary>
+    /// Value is the default value.
+    /// </summary>
+    public enum GridColumnFilterMode {
+        Value,
+        DisplayText
+    }
+}
